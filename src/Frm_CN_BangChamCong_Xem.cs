@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Controls;
 using KT_CN_ChamCong.QLTDHDataSetTableAdapters;
 

@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using MySqlConnector;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace KT_CN_ChamCong.Tests
+{
+    /// <summary>Runs the tests' window work on one UI thread, and answers the modal windows it opens.</summary>
+    static class Ui
+    {
+        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        static Exception error;
+
+        static Ui()
+        {
+            Thread thread = new Thread(() => { foreach (Action action in work.GetConsumingEnumerable()) action(); }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        public static void Run(Action test)
+        {
+            error = null;
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                work.Add(() =>
+                {
+                    try { test(); } catch (Exception e) { error = error ?? e; }
+                    foreach (Form form in new FormCollectionCopy()) form.Dispose();
+                    done.Set();
+                });
+                done.Wait();
+            }
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>Once a visible window that match accepts is open, runs act on it (from inside the modal loop).</summary>
+        public static void WhenOpen(Func<Form, bool> match, Action<Form> act)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in new FormCollectionCopy())
+                {
+                    if (!form.Visible || !match(form)) continue;
+                    timer.Dispose();
+                    try { act(form); } catch (Exception x) { error = error ?? x; form.Close(); }
+                    return;
+                }
+            };
+            timer.Start();
+        }
+
+        public static void WhenOpen<T>(Action<T> act) where T : Form => WhenOpen(f => f is T, f => act((T)f));
+
+        /// <summary>Closes the next message box and returns its caption (read once ShowDialog has come back).</summary>
+        public static Func<string> AnswerMessageBox()
+        {
+            string caption = null;
+            WhenOpen(f => f.GetType().Name == "MessageBoxForm", f => { caption = f.Text; f.Close(); });
+            return () => caption;
+        }
+
+        /// <summary>
+        /// Starts the chooser as the program does, picks department mapb and year nam and clicks month thang.
+        /// When the sheet opens, act runs on it and the sheet is then closed with its Đóng button.
+        /// </summary>
+        public static Frm_CN_ChamCong Choose(string mapb, int thang, int nam, Action<Frm_CN_BangChamCong_Xem> act = null)
+        {
+            Frm_CN_ChamCong chooser = new Frm_CN_ChamCong();
+            chooser.Show();
+            Find<DevExpress.XtraEditors.GridLookUpEdit>(chooser, "comboBoxEdit_PhongBan").EditValue = mapb;
+            Find<Control>(chooser, "text_Nam").Text = nam.ToString();
+            if (act != null) WhenOpen<Frm_CN_BangChamCong_Xem>(sheet => { act(sheet); Bar(sheet, "barButtonItem_Dong").PerformClick(); });
+            Find<Button>(chooser, "simpleButton_Thang" + thang).PerformClick();
+            return chooser;
+        }
+
+        public static ToolStripItem Bar(Form sheet, string name)
+        {
+            foreach (Control control in sheet.Controls)
+                if (control is ToolStrip bar && bar.Items.ContainsKey(name)) return bar.Items[name];
+            throw new ArgumentException(name);
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
+
+        public static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+
+        public static object Scalar(string sql, params object[] values)
+        {
+            using (MySqlConnection connection = new MySqlConnection(LinhTinh.DuongDanDB.Lay()))
+            using (MySqlCommand command = new MySqlCommand(sql, connection))
+            {
+                for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
+                connection.Open();
+                return command.ExecuteScalar();
+            }
+        }
+
+        /// <summary>Makes department mapb afresh with the given employees and no timesheet rows.</summary>
+        public static void Department(string mapb, params string[] names)
+        {
+            Scalar("DELETE c FROM ChiTietChamCong c JOIN NhanVien n ON n.MANHANVIEN = c.MANHANVIEN WHERE n.MAPHONGBAN = @p0", mapb);
+            Scalar("DELETE FROM NhanVien WHERE MAPHONGBAN = @p0", mapb);
+            Scalar("DELETE FROM PhongBan WHERE MAPHONGBAN = @p0", mapb);
+            Scalar("INSERT INTO PhongBan VALUES (@p0, @p1)", mapb, "Phòng " + mapb);
+            for (int i = 0; i < names.Length; i++)
+                Scalar("INSERT INTO NhanVien VALUES (@p0, @p1, @p2)", mapb + "NV" + i, names[i], mapb);
+        }
+
+        class FormCollectionCopy : System.Collections.Generic.List<Form>
+        {
+            public FormCollectionCopy() { foreach (Form form in Application.OpenForms) Add(form); }
+        }
+    }
+}
