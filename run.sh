@@ -41,7 +41,8 @@ if [ "${1:-}" = test ] || [ -z "${DISPLAY:-}" ]; then
     pgrep -f "Xvfb :99" >/dev/null || { setsid Xvfb :99 -screen 0 1280x1024x24 </dev/null >/dev/null 2>&1 & sleep 2; }
     export DISPLAY=:99
 fi
-pgrep -x cupsd >/dev/null || cupsd
+pgrep -x cupsd >/dev/null || cupsd </dev/null >/dev/null 2>&1
+for _ in $(seq 20); do lpstat -r >/dev/null 2>&1 && break; sleep 0.5; done
 lpstat -p Dummy >/dev/null 2>&1 || lpadmin -p Dummy -E -v file:///dev/null
 lpadmin -d Dummy
 

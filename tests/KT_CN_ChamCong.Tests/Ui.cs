@@ -13,6 +13,7 @@ namespace KT_CN_ChamCong.Tests
     static class Ui
     {
         static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        static readonly System.Collections.Generic.List<System.Windows.Forms.Timer> timers = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
         static Exception error;
 
         static Ui()
@@ -22,6 +23,7 @@ namespace KT_CN_ChamCong.Tests
             thread.Start();
         }
 
+        /// <summary>Runs a test on the UI thread; a window still open after 30 s fails it and is closed.</summary>
         public static void Run(Action test)
         {
             error = null;
@@ -29,7 +31,18 @@ namespace KT_CN_ChamCong.Tests
             {
                 work.Add(() =>
                 {
+                    System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = 30000 };
+                    timers.Add(watchdog);
+                    watchdog.Tick += (s, e) =>
+                    {
+                        error = error ?? new TimeoutException("a window was left open");
+                        watchdog.Interval = 500;
+                        foreach (Form form in new FormCollectionCopy()) if (form.Modal) form.Close();
+                    };
+                    watchdog.Start();
                     try { test(); } catch (Exception e) { error = error ?? e; }
+                    foreach (System.Windows.Forms.Timer timer in timers) timer.Dispose();
+                    timers.Clear();
                     foreach (Form form in new FormCollectionCopy()) form.Dispose();
                     done.Set();
                 });
@@ -42,12 +55,13 @@ namespace KT_CN_ChamCong.Tests
         public static void WhenOpen(Func<Form, bool> match, Action<Form> act)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timers.Add(timer);
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in new FormCollectionCopy())
                 {
                     if (!form.Visible || !match(form)) continue;
-                    timer.Dispose();
+                    timer.Stop();
                     try { act(form); } catch (Exception x) { error = error ?? x; form.Close(); }
                     return;
                 }
@@ -75,7 +89,12 @@ namespace KT_CN_ChamCong.Tests
             chooser.Show();
             Find<DevExpress.XtraEditors.GridLookUpEdit>(chooser, "comboBoxEdit_PhongBan").EditValue = mapb;
             Find<Control>(chooser, "text_Nam").Text = nam.ToString();
-            if (act != null) WhenOpen<Frm_CN_BangChamCong_Xem>(sheet => { act(sheet); Bar(sheet, "barButtonItem_Dong").PerformClick(); });
+            if (act != null) WhenOpen<Frm_CN_BangChamCong_Xem>(sheet =>
+            {
+                act(sheet);
+                Bar(sheet, "barButtonItem_Dong").PerformClick();
+                if (sheet.Visible) throw new InvalidOperationException("Đóng left the sheet open");
+            });
             Find<Button>(chooser, "simpleButton_Thang" + thang).PerformClick();
             return chooser;
         }
