@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -13,7 +15,7 @@ namespace KT_CN_ChamCong.Tests
     static class Ui
     {
         static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
-        static readonly System.Collections.Generic.List<System.Windows.Forms.Timer> timers = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
+        static readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
         static Exception error;
 
         static Ui()
@@ -37,13 +39,13 @@ namespace KT_CN_ChamCong.Tests
                     {
                         error = error ?? new TimeoutException("a window was left open");
                         watchdog.Interval = 500;
-                        foreach (Form form in new FormCollectionCopy()) if (form.Modal) form.Close();
+                        foreach (Form form in OpenForms()) if (form.Modal) form.Close();
                     };
                     watchdog.Start();
                     try { test(); } catch (Exception e) { error = error ?? e; }
                     foreach (System.Windows.Forms.Timer timer in timers) timer.Dispose();
                     timers.Clear();
-                    foreach (Form form in new FormCollectionCopy()) form.Dispose();
+                    foreach (Form form in OpenForms()) form.Dispose();
                     done.Set();
                 });
                 done.Wait();
@@ -58,7 +60,7 @@ namespace KT_CN_ChamCong.Tests
             timers.Add(timer);
             timer.Tick += (s, e) =>
             {
-                foreach (Form form in new FormCollectionCopy())
+                foreach (Form form in OpenForms())
                 {
                     if (!form.Visible || !match(form)) continue;
                     timer.Stop();
@@ -83,13 +85,13 @@ namespace KT_CN_ChamCong.Tests
         /// Starts the chooser as the program does, picks department mapb and year nam and clicks month thang.
         /// When the sheet opens, act runs on it and the sheet is then closed with its Đóng button.
         /// </summary>
-        public static Frm_CN_ChamCong Choose(string mapb, int thang, int nam, Action<Frm_CN_BangChamCong_Xem> act = null)
+        public static Frm_CN_ChamCong Choose(string mapb, int thang, int nam, Action<Frm_CN_BangChamCong_Xem> act)
         {
             Frm_CN_ChamCong chooser = new Frm_CN_ChamCong();
             chooser.Show();
             Find<DevExpress.XtraEditors.GridLookUpEdit>(chooser, "comboBoxEdit_PhongBan").EditValue = mapb;
             Find<Control>(chooser, "text_Nam").Text = nam.ToString();
-            if (act != null) WhenOpen<Frm_CN_BangChamCong_Xem>(sheet =>
+            WhenOpen<Frm_CN_BangChamCong_Xem>(sheet =>
             {
                 act(sheet);
                 Bar(sheet, "barButtonItem_Dong").PerformClick();
@@ -133,9 +135,7 @@ namespace KT_CN_ChamCong.Tests
                 Scalar("INSERT INTO NhanVien VALUES (@p0, @p1, @p2)", mapb + "NV" + i, names[i], mapb);
         }
 
-        class FormCollectionCopy : System.Collections.Generic.List<Form>
-        {
-            public FormCollectionCopy() { foreach (Form form in Application.OpenForms) Add(form); }
-        }
+        /// <summary>A copy of the open windows, so that closing one while looping is safe.</summary>
+        static List<Form> OpenForms() => Application.OpenForms.Cast<Form>().ToList();
     }
 }
