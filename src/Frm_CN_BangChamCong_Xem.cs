@@ -193,7 +193,10 @@ namespace KT_CN_ChamCong
             {
                 LinhTinh.In.InDS(gridControl1, NgonNgu.KeToan.prefix_BangChamCong);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, NgonNgu.DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
         }
         private void barButtonItem_Dong_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

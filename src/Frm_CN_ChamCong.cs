@@ -95,6 +95,9 @@ namespace KT_CN_ChamCong
             // allows months 1 to 3 and any earlier year allows all twelve.
             if (nam < DateTime.Now.Year || (nam == DateTime.Now.Year && thang <= DateTime.Now.Month))
             {
+                // Set once the sheet is shown: a failure of the shown sheet is not caught below, so
+                // it is not taken for a failed computation and the sheet does not open again.
+                bool daMoBang = false;
                 try
                 {
                     QLTDHDataSetTableAdapters.QueriesTableAdapter adap = new QLTDHDataSetTableAdapters.QueriesTableAdapter();
@@ -105,13 +108,15 @@ namespace KT_CN_ChamCong
                     // The chooser is hidden while the sheet is shown modally, and closed once the
                     // sheet is dismissed, so the user never returns to it.
                     this.Hide();
+                    daMoBang = true;
                     frm.ShowDialog();
                     this.Close();
                 }
-                catch
+                catch (Exception ex) when (!daMoBang)
                 {
-                    // If the database computation throws, the sheet still opens for the chosen
-                    // period, showing whatever the database already holds.
+                    // If the database computation throws, its error is shown and the sheet still
+                    // opens for the chosen period, showing whatever the database already holds.
+                    MessageBox.Show(ex.Message, NgonNgu.DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Frm_CN_BangChamCong_Xem frm = new Frm_CN_BangChamCong_Xem(thang, nam, comboBoxEdit_PhongBan.EditValue.ToString());
                     this.Hide();
                     frm.ShowDialog();

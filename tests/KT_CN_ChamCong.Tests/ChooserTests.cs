@@ -85,7 +85,19 @@ namespace KT_CN_ChamCong.Tests
             Assert.True(opened);
             Assert.True(chooser.IsDisposed);
             Assert.Equal(2, Rows("TPAST72024"));
+
+            // Year 0 makes the sheet fail as it loads: the failure reaches the caller, and the sheet
+            // is not opened a second time, so the database is read as often as for one sheet.
+            long reads = Selects();
+            Ui.Run(() => Ui.Choose("TPAST", 7, 2024, sheet => { }));
+            reads = Selects() - reads;
+            long before = Selects();
+            Assert.Throws<ObjectDisposedException>(() => Ui.Run(() => Ui.Choose("TPAST", 7, 0, sheet => { })));
+            Assert.Equal(reads, Selects() - before);
         }
+
+        static long Selects() =>
+            long.Parse((string)Ui.Scalar("SELECT VARIABLE_VALUE FROM information_schema.GLOBAL_STATUS WHERE VARIABLE_NAME = 'COM_SELECT'"));
 
         [Fact]
         public void AFutureMonthShowsTheErrorAndCreatesNothing()
