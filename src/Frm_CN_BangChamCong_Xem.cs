@@ -23,7 +23,6 @@ namespace KT_CN_ChamCong
             barButtonItem_Luu.Caption = NgonNgu.DanhMuc.luu;
             barButtonItem_Dong.Caption = NgonNgu.DanhMuc.dong;
             barButtonItem_In.Caption = NgonNgu.DanhMuc.InDanhSach;
-            this.Text = NgonNgu.KeToan.form_BangChamCong;
             //
             thang = thang_;
             nam = nam_;
