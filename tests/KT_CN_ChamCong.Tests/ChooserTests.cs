@@ -97,7 +97,7 @@ namespace KT_CN_ChamCong.Tests
         }
 
         static long Selects() =>
-            long.Parse((string)Ui.Scalar("SELECT VARIABLE_VALUE FROM information_schema.GLOBAL_STATUS WHERE VARIABLE_NAME = 'COM_SELECT'"));
+            long.Parse((string)Ui.Scalar("SELECT VARIABLE_VALUE FROM information_schema.GLOBAL_STATUS WHERE VARIABLE_NAME = @p0", "COM_SELECT"));
 
         [Fact]
         public void AFutureMonthShowsTheErrorAndCreatesNothing()

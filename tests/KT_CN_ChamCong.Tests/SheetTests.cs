@@ -64,8 +64,8 @@ namespace KT_CN_ChamCong.Tests
                 Rows(sheet).Rows[0]["NGAY3"] = true;
                 Assert.Equal(NgonNgu.DanhMuc.thongBao, Save(sheet));
             }));
-            Assert.Equal(3, Ui.Scalar("SELECT TONGNGAYCONG FROM ChiTietChamCong WHERE MaBangChamCong = 'TLUU72024' AND MANHANVIEN = 'TLUUNV0'"));
-            Assert.Equal("nghỉ phép", Ui.Scalar("SELECT GHICHUCHAMCONG FROM ChiTietChamCong WHERE MaBangChamCong = 'TLUU72024' AND MANHANVIEN = 'TLUUNV1'"));
+            Assert.Equal(3, Ui.Scalar("SELECT TONGNGAYCONG FROM ChiTietChamCong WHERE MaBangChamCong = @p0 AND MANHANVIEN = @p1", "TLUU72024", "TLUUNV0"));
+            Assert.Equal("nghỉ phép", Ui.Scalar("SELECT GHICHUCHAMCONG FROM ChiTietChamCong WHERE MaBangChamCong = @p0 AND MANHANVIEN = @p1", "TLUU72024", "TLUUNV1"));
         }
 
         [Fact]
@@ -78,7 +78,7 @@ namespace KT_CN_ChamCong.Tests
                 Rows(sheet).Rows[0]["GHICHUCHAMCONG"] = new string('x', 300);
                 Assert.Equal(NgonNgu.DanhMuc.loi, Save(sheet));
             }));
-            Assert.Equal(0, Ui.Scalar("SELECT TONGNGAYCONG FROM ChiTietChamCong WHERE MaBangChamCong = 'TLOI72024'"));
+            Assert.Equal(0, Ui.Scalar("SELECT TONGNGAYCONG FROM ChiTietChamCong WHERE MaBangChamCong = @p0", "TLOI72024"));
         }
 
         [Fact]
